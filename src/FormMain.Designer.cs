@@ -132,6 +132,7 @@ namespace LotRO_Login_Manager
             this.checkBoxAutoLogin.TabIndex = 3;
             this.checkBoxAutoLogin.Text = "Enter World";
             this.checkBoxAutoLogin.UseVisualStyleBackColor = true;
+            this.checkBoxAutoLogin.CheckedChanged += new System.EventHandler(this.checkBoxAutoLogin_CheckedChanged);
             // 
             // buttonSaveExit
             // 
@@ -183,6 +184,7 @@ namespace LotRO_Login_Manager
             this.checkBoxAllowMultInstances.TabIndex = 4;
             this.checkBoxAllowMultInstances.Text = "Allow Multiple Instances";
             this.checkBoxAllowMultInstances.UseVisualStyleBackColor = true;
+            this.checkBoxAllowMultInstances.CheckedChanged += new System.EventHandler(this.checkBoxAllowMultInstances_CheckedChanged);
             // 
             // buttonRefresh
             // 

@@ -167,9 +167,9 @@ namespace LotRO_Login_Manager
         {
             // get account name and trim leading/trailing spaces
             string accountName = this.comboBoxPlayerAccounts.Text;
-            // A whitespace-only name stays untrimmed here, so it is not empty and will be added to
-            // the list and written as username.
-            if (!string.IsNullOrEmpty(accountName) && !string.IsNullOrEmpty(accountName.Trim()))
+            // A whitespace-only name trims to empty, so it is neither added to the list nor written
+            // as username.
+            if (!string.IsNullOrEmpty(accountName))
             {
                 accountName = accountName.Trim();
             }
