@@ -167,8 +167,8 @@ namespace LotRO_Login_Manager
         {
             // get account name and trim leading/trailing spaces
             string accountName = this.comboBoxPlayerAccounts.Text;
-            // A whitespace-only name trims to empty, so it is neither added to the list nor written
-            // as username.
+            // A whitespace-only name trims to empty, so it counts as no name: it is not added to the
+            // list, and username is written empty.
             if (!string.IsNullOrEmpty(accountName))
             {
                 accountName = accountName.Trim();
