@@ -333,12 +333,14 @@ namespace LotRO_Login_Manager
             // Passes the full path of an .rtf file next to the executable.
             FormTextViewer helper = new FormTextViewer("Help Text", string.Format(@"{0}\{1}", Program.pathAppFolder, "Help.rtf"), true);
             helper.ShowDialog();
+            helper.Dispose();
         }
 
         private void notesToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FormTextViewer helper = new FormTextViewer("Notes", string.Format(@"{0}\{1}", Program.pathAppFolder, "Notes.rtf"), true);
             helper.ShowDialog();
+            helper.Dispose();
         }
         #endregion
     }

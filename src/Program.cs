@@ -157,7 +157,8 @@ namespace LotRO_Login_Manager
                 {
                     if (s.Contains("="))
                     {
-                        string[] sparts = s.Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries);
+                        // Trimmed as GetSettings trims it, so the key is the one it loaded.
+                        string[] sparts = s.Trim().Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries);
                         if (sparts != null && sparts.Length == 2)
                         {
                             // Only lines that parsed to exactly two parts are rewritten, which
