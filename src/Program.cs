@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.Specialized;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -61,8 +60,7 @@ namespace LotRO_Login_Manager
         {
             // Clearing first lets this be called again without duplicating entries.
             ServerNames.Clear();
-            StringCollection ServerAvailableNames = Properties.Settings.Default.ServerNames;
-            foreach (string s in ServerAvailableNames) { ServerNames.Add(s.Trim()); }
+            foreach (string s in Properties.Settings.Default.ServerNames) { ServerNames.Add(s.Trim()); }
             // Sorted so index 0 is the alphabetically first server, which the form falls back to
             // when the saved world is unknown.
             ServerNames.Sort();
