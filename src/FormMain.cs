@@ -132,7 +132,7 @@ namespace LotRO_Login_Manager
                     }
                     else
                     {
-                        // otherwise, just put the server whose name appears first in alphabetic order alphabetically (typically Public)
+                        // otherwise, just put the server whose name appears first in alphabetic order (typically Public)
                         comboBoxServers.SelectedIndex = 0;
                     }
                 }
